@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Boundary
+{
+    public Vector2 min;
+    public Vector2 max;
+    /// <summary>
+    /// Both corners start at zero, an empty range, until they are assigned.
+    /// </summary>
+    public Boundary() {
+        min = Vector2.zero;
+        max = Vector2.zero;
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using System.Collections;
+/// <summary>
+/// Loads the Brighted kit two seconds after this scene starts.
+/// </summary>
+public class DelayedBrightedLoader : MonoBehaviour {
+	public float Segundos;
+
+	public void Start () {
+		StartCoroutine( CargarSiguienteEscena() );
+	}
+
+	public IEnumerator CargarSiguienteEscena(){ 
+		// The delay is scaled time and is hard-coded, so Segundos has no effect on it.
+		yield return new WaitForSeconds(2);
+		Application.LoadLevel("Brighted");  
+	}
+}

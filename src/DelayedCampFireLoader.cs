@@ -1,0 +1,18 @@
+using UnityEngine;
+using System.Collections;
+/// <summary>
+/// Loads the CampFire kit two seconds after this scene starts.
+/// </summary>
+public class DelayedCampFireLoader : MonoBehaviour {
+	public float Segundos;
+
+	public void Start () {
+		StartCoroutine( CargarSiguienteEscena() );
+	}
+
+	public IEnumerator CargarSiguienteEscena(){ 
+		// The delay is scaled time and is hard-coded, so Segundos has no effect on it.
+		yield return new WaitForSeconds(2);
+		Application.LoadLevel("CampFire");  
+	}
+}

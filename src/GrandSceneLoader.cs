@@ -1,0 +1,25 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[Serializable]
+public class GrandSceneLoader : MonoBehaviour
+{
+    public float Segundos;
+    public GrandSceneLoader() {
+    }
+    public virtual void Start()
+    {
+        StartCoroutine(CargarSiguienteEscena());
+    }
+
+    /// <summary>
+    /// Keeps the transition scene on screen for two seconds, then loads the Grand scene.
+    /// </summary>
+    public virtual IEnumerator CargarSiguienteEscena()
+    {
+        yield return new WaitForSeconds(2);
+        Application.LoadLevel("Grand");
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class HarmonicPianoInverseButton : MonoBehaviour
+{
+	/// <summary>
+	/// OnMouseDown needs a collider on this object to fire.
+	/// </summary>
+	public void  OnMouseDown ()
+	{
+		Application.LoadLevel ("Transicion Piano Inversa Harmonic");
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class SubtitleLeft : MonoBehaviour 
+{
+public void Start () 
+{
+      
+}
+  /// <summary>
+  /// The label is reset every frame so it never moves or rotates.
+  /// </summary>
+  public void Update () 
+    {
+    transform.position = new Vector3(-0.7f,0.5f,-0.2f);
+	transform.rotation = Quaternion.Euler(0,0,0);
+  }
+}

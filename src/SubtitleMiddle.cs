@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class SubtitleMiddle : MonoBehaviour 
+{
+ public void Start () 
+{
+     
+}
+  /// <summary>
+  /// The label is reset every frame so it never moves or rotates.
+  /// </summary>
+  public void Update () 
+    {
+    transform.position = new Vector3(0.34f,0.5f,-0.2f);
+    transform.rotation = Quaternion.Euler(0,0,0);
+
+   }
+}
