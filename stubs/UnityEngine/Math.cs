@@ -43,8 +43,6 @@ namespace UnityEngine
             new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 
         public static implicit operator Vector4(Vector3 v) => new Vector4(v.x, v.y, v.z, 0);
-
-        public override string ToString() => $"({x}, {y}, {z})";
     }
 
     public struct Vector4
