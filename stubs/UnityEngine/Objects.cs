@@ -58,7 +58,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            var coroutine = new Coroutine(this, routine);
+            var coroutine = new Coroutine(routine);
             Player.coroutines.Add(coroutine);
             coroutine.Step();
             return coroutine;

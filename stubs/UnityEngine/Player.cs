@@ -61,7 +61,7 @@ namespace UnityEngine
             Application.lastOpenedURL = null;
         }
 
-        static MonoBehaviour[] Standing() => behaviours.Where(b => !b.gameObject.destroyed).ToArray();
+        static MonoBehaviour[] Standing() => behaviours.ToArray();
 
         /// <summary>OnMouseDown goes to the scripts of the object under the pointer: its texture holds it, or its collider is hit first.</summary>
         static void MouseDown(Vector3 pointer)
@@ -88,14 +88,13 @@ namespace UnityEngine
 
     public sealed class Coroutine
     {
-        readonly MonoBehaviour owner;
         readonly IEnumerator routine;
         object waitingFor;
         float yieldedAt;
         int yieldedInFrame;
         internal bool done;
 
-        internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; this.routine = routine; }
+        internal Coroutine(IEnumerator routine) { this.routine = routine; }
 
         /// <summary>Runs the routine to its next yield.</summary>
         internal void Step()
@@ -112,7 +111,7 @@ namespace UnityEngine
 
         internal bool Ready()
         {
-            if (owner.gameObject.destroyed || Player.frame == yieldedInFrame) return false;
+            if (Player.frame == yieldedInFrame) return false;
             if (waitingFor is WaitForSeconds wait) return Player.time - yieldedAt >= wait.seconds;
             if (waitingFor is Coroutine inner) return inner.done;
             return true;
