@@ -9,10 +9,9 @@ public class RayCast1 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Start runs once, so only a touch already down when the object starts is handled here. Only
-	/// touch 0 is read.
+	/// Update calls this every frame for Boton2. Only touch 0 is read.
 	/// </summary>
-	public void Start() {
+	public void UpdateBoton2() {
 		if (Input.touchCount > 0) {
 			RaycastHit hit;
 			Vector3 v1 = new Vector3 (Input.GetTouch (0).position.x, Input.GetTouch (0).position.y , 0);
@@ -25,9 +24,8 @@ public class RayCast1 : MonoBehaviour {
 		  		      if (hit.collider==Boton2.collider){
 						Boton2.transform.position = new Vector3(1.33f,0,0.1f);
 				}
-				// The Stationary phase can come only from a finger already resting when the scene
-				// starts. The Ended branch stops Boton2 only if touch 0 ends on that same frame.
-				if(Input.GetTouch (0).phase ==  TouchPhase.Stationary){
+				// The Ended branch stops Boton2 when touch 0 ends over a collider.
+				if(Input.GetTouch (0).phase ==  TouchPhase.Began){
 					if(Physics.Raycast (rayo,out hit, Mathf.Infinity)){  
 					if (hit.collider==Boton2.collider){
 					Boton2.audio.Play();
@@ -71,6 +69,7 @@ public class RayCast1 : MonoBehaviour {
 				}
 		
 		}}	
+		UpdateBoton2();
 	}
 	
 	public void Main() {

@@ -32,13 +32,12 @@ public class ScreenDpiChecker : MonoBehaviour
             Application.LoadLevel("Menu De Seleccion");
         }
         //ipad pro
-        if (Screen.width >= 1900 && Screen.height >= 1000 && !(Screen.dpi > 330))
+        else if (Screen.width >= 1900 && Screen.height >= 1000 && !(Screen.dpi > 330))
         {
             Application.LoadLevel("Menu De Seleccion");
         }
-        // Every frame, any dpi of 240 or more reaches this check, even when an earlier check also
-        // matched.
-        if (!(Screen.dpi < 240))
+        // A dpi of 240 or more loads the phone menu only when neither tablet check matched.
+        else if (!(Screen.dpi < 240))
         {
             Application.LoadLevel("Menu De SeleccionP");
         }

@@ -42,11 +42,15 @@ public class DeviceTests : Host
     }
 
     [Theory]
-    [InlineData(160, "Menu De Seleccion")]
-    [InlineData(300, "Menu De SeleccionP")]
-    public void The_screen_check_picks_the_menu_by_density(float dpi, string scene)
+    [InlineData(160, 1280, 752, "Menu De Seleccion")]
+    [InlineData(300, 1280, 752, "Menu De SeleccionP")]
+    [InlineData(240, 1280, 752, "Menu De Seleccion")]
+    [InlineData(264, 2048, 1536, "Menu De Seleccion")]
+    public void The_screen_check_picks_the_menu_by_density(float dpi, int width, int height, string scene)
     {
         Screen.dpi = dpi;
+        Screen.width = width;
+        Screen.height = height;
         Add<ScreenDpiChecker>();
         Player.Frame(0);
         Assert.Equal(scene, Application.loadedLevelName);

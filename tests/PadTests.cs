@@ -67,7 +67,7 @@ public class PadTests : Host
     }
 
     [Fact]
-    public void On_two_pads_the_first_touch_beginning_on_the_first_pad_plays_it()
+    public void On_two_pads_a_beginning_touch_plays_and_moves_its_pad_and_an_ending_one_stops_the_second()
     {
         MainCamera(new Vector3(0.665f, 0, -6));
         GameObject[] pads = { Pad(new Vector3(0, 0, 0), new Vector3(1, 1, 0.05f)), Pad(new Vector3(1.33f, 0, 0), new Vector3(1, 1, 0.05f)) };
@@ -76,6 +76,11 @@ public class PadTests : Host
         Touch(OnScreen(pads[0].transform.position));
         Assert.True(pads[0].audio.isPlaying);
         Assert.Equal(new Vector3(0, 0, 0.1f), pads[0].transform.position);
+        Touch(OnScreen(pads[1].transform.position));
+        Assert.True(pads[1].audio.isPlaying);
+        Assert.Equal(new Vector3(1.33f, 0, 0.1f), pads[1].transform.position);
+        Touch(OnScreen(pads[1].transform.position), TouchPhase.Ended);
+        Assert.False(pads[1].audio.isPlaying);
     }
 
     [Theory]
