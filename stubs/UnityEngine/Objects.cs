@@ -12,7 +12,6 @@ namespace UnityEngine
     {
         public string name;
         internal readonly List<Component> components = new List<Component>();
-        internal bool destroyed;
 
         public GameObject(string name)
         {
@@ -93,8 +92,7 @@ namespace UnityEngine
         {
             float left = transform.position.x * Screen.width + pixelInset.x;
             float bottom = transform.position.y * Screen.height + pixelInset.y;
-            return !gameObject.destroyed
-                && screenPoint.x >= left && screenPoint.x < left + pixelInset.width
+            return screenPoint.x >= left && screenPoint.x < left + pixelInset.width
                 && screenPoint.y >= bottom && screenPoint.y < bottom + pixelInset.height;
         }
     }

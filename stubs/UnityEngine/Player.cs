@@ -78,7 +78,6 @@ namespace UnityEngine
 
         static void DestroyAll()
         {
-            foreach (GameObject gameObject in objects) gameObject.destroyed = true;
             objects.Clear();
             behaviours.Clear();
             cameras.Clear();
