@@ -27,35 +27,35 @@ public class KitSelectionMenu : MonoBehaviour {
                     // GUITexture positions are viewport fractions from 0 to 1. The x of 0.545 is
                     // the first column, and the y steps by about 0.19 per row, from -0.004 up to
                     // 0.777. The z of 3 sets where the highlight draws among other GUI elements.
-                    Pulsacion.transform.position = new Vector3 (0.545f, -0.004f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, -0.004f, 3);
                     Application.LoadLevel("Transicion AcousticP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit2.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.545f, 0.189f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, 0.189f, 3);
                     Application.LoadLevel("Transicion Ambient PianoP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit3.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.545f, 0.384f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, 0.384f, 3);
                     Application.LoadLevel("Transicion Bell PianoP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit4.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.545f, 0.578f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, 0.578f, 3);
                     Application.LoadLevel("Transicion CageP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit5.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.545f, 0.777f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, 0.777f, 3);
                     Application.LoadLevel("Transicion DistantP");
                 }
         }
@@ -64,28 +64,28 @@ public class KitSelectionMenu : MonoBehaviour {
                 {
                     // The second column sits at x 0.633 and reuses the same five row heights as
                     // the first column.
-                    Pulsacion.transform.position = new Vector3 (0.633f, -0.004f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.633f, -0.004f, 3);
                     Application.LoadLevel("Transicion GrandP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit7.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.633f, 0.189f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.633f, 0.189f, 3);
                     Application.LoadLevel("Transicion HarmonicP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit8.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.633f, 0.384f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.633f, 0.384f, 3);
                     Application.LoadLevel("Transicion LittleP");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit9.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.633f, 0.578f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.633f, 0.578f, 3);
                     // These two scene names end in "Ph", unlike the "P" suffix above. They must
                     // still match the scene files as they are written.
                     Application.LoadLevel("Transicion MutePh");
@@ -94,7 +94,7 @@ public class KitSelectionMenu : MonoBehaviour {
         if (Input.GetMouseButton(0)){
                 if ( Kit10.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.633f, 0.777f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.633f, 0.777f, 3);
                     Application.LoadLevel("Transicion StringPh");
                 }
         }

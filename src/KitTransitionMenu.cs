@@ -29,56 +29,56 @@ public class KitTransitionMenu : MonoBehaviour {
                 {
                     // The columns start at x 0.358 and step by about 0.062 (0.358, 0.4195, 0.481
                     // and so on), up to 0.913 for the tenth button. The top row sits at y 0.351.
-                    Pulsacion.transform.position = new Vector3 (0.358f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.358f, 0.351f, 3);
                     Application.LoadLevel("Transicion 808");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit2.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.4195f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.4195f, 0.351f, 3);
                     Application.LoadLevel("Transicion Ambient");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit3.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.481f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.481f, 0.351f, 3);
                     Application.LoadLevel("Transicion BackBeat");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit4.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.543f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.543f, 0.351f, 3);
                     Application.LoadLevel("Transicion Brighted");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit5.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.604f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.604f, 0.351f, 3);
                     Application.LoadLevel("Transicion British");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit6.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.666f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.666f, 0.351f, 3);
                     Application.LoadLevel("Transicion Carbono");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit7.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.728f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.728f, 0.351f, 3);
                     Application.LoadLevel("Transicion Conga");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit8.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.790f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.790f, 0.351f, 3);
                     // This scene name is spelled "Percurssion" and must match the scene file.
                     Application.LoadLevel("Transicion Crazy Percurssion");
                 }
@@ -86,14 +86,14 @@ public class KitTransitionMenu : MonoBehaviour {
         if (Input.GetMouseButton(0)){
                 if ( Kit9.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.8515f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.8515f, 0.351f, 3);
                     Application.LoadLevel("Transicion Freezer");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit10.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.913f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.913f, 0.351f, 3);
                     Application.LoadLevel("Transicion Funk");
                 }
         }
@@ -101,14 +101,14 @@ public class KitTransitionMenu : MonoBehaviour {
                 if ( Kit11.HitTest(Input.mousePosition) )
                 {
                     // The second row is at y 0.240 and reuses the first five column x values.
-                    Pulsacion.transform.position = new Vector3 (0.358f, 0.240f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.358f, 0.240f, 3);
                     Application.LoadLevel("Transicion Green");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit12.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.4195f, 0.240f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.4195f, 0.240f, 3);
                     // This scene name is spelled "Percurssion" and must match the scene file.
                     Application.LoadLevel("Transicion Percurssion");
                 }
@@ -116,21 +116,21 @@ public class KitTransitionMenu : MonoBehaviour {
         if (Input.GetMouseButton(0)){
                 if ( Kit13.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.481f, 0.240f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.481f, 0.240f, 3);
                     Application.LoadLevel("Transicion Saturated");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit14.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.543f, 0.240f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.543f, 0.240f, 3);
                     Application.LoadLevel("Transicion Thunder");
                 }
         }
         if (Input.GetMouseButton(0)){
                 if ( Kit15.HitTest(Input.mousePosition) )
                 {
-                    Pulsacion.transform.position = new Vector3 (0.604f, 0.240f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.604f, 0.240f, 3);
                     Application.LoadLevel("Transicion Wicky");
                 }
         }

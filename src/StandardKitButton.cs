@@ -11,7 +11,7 @@ public class StandardKitButton : MonoBehaviour {
                 if ( Kit1.HitTest(Input.mousePosition) )
                 {
                     // This is the same spot as the first slot in KitSelectionMenu.
-                    Pulsacion.transform.position = new Vector3 (0.545f, -0.004f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.545f, -0.004f, 3);
                     Application.LoadLevel("Transicion StandartSP");
                 }
         }

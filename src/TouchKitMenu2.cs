@@ -44,7 +44,7 @@ public class TouchKitMenu2 : MonoBehaviour {
                 {
                     // This is the same spot and scene as Kit3 in KitTransitionMenu, so the two
                     // menus must change together.
-                    Pulsacion.transform.position = new Vector3 (0.481f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.481f, 0.351f, 3);
                     Application.LoadLevel("Transicion BackBeat");
                 }
         }
@@ -77,7 +77,7 @@ public class TouchKitMenu2 : MonoBehaviour {
                 if ( Kit9.HitTest(Input.mousePosition) )
                 {
                     // This matches Kit9 in KitTransitionMenu at x 0.8515 on the top row.
-                    Pulsacion.transform.position = new Vector3 (0.8515f, 0.351f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.8515f, 0.351f, 3);
                     Application.LoadLevel("Transicion Freezer");
                 }
         }
@@ -110,7 +110,7 @@ public class TouchKitMenu2 : MonoBehaviour {
                 if ( Kit15.HitTest(Input.mousePosition) )
                 {
                     // This matches Kit15 in KitTransitionMenu at x 0.604 on the lower row.
-                    Pulsacion.transform.position = new Vector3 (0.604f, 0.24f, (3));
+                    Pulsacion.transform.position = new Vector3 (0.604f, 0.24f, 3);
                     Application.LoadLevel("Transicion Wicky");
                 }
         }
