@@ -12,8 +12,7 @@ public class Valorar : MonoBehaviour {
     /// </summary>
     public void Update()
      {
-     bool aux = true;
-     if(IsRated == aux)
+     if(IsRated)
      {
      Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.soundpad.pro");
      Application.Quit();
