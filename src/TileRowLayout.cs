@@ -35,7 +35,7 @@ public class TileRowLayout : MonoBehaviour {
     textura9.transform.position = new Vector3(0.725f, 0.265f, 1);
 
 
-    // Once the menu panel is raised to y 0.35 or higher, every tile is moved off screen so it
+    // Once the menu panel is raised to y 0.34 or higher, every tile is moved off screen so it
     // cannot be touched under the menu.
     if(Menu.transform.position.y >= 0.34f)
     {
